@@ -293,5 +293,32 @@ namespace IGOConnector.GOServiceSpace {
                 this.an = ((GetParentCompanyIDCompletedEventHandler)(System.Delegate.Remove(this.an, value)));
             }
         }
+
+        private StartSync2CompletedEventHandler o;
+        private StartGSCSyncCompletedEventHandler p;
+        private GetEmployeeThresholdCompletedEventHandler q;
+        private StartSyncCompletedEventHandler r;
+        private QueueSyncCompletedEventHandler s;
+        private SetSyncFileTransferTimeCompletedEventHandler t;
+        private QueueSyncFromGSCCompletedEventHandler u;
+        private StartDownloadSyncCompletedEventHandler v;
+        private FinishGSCSyncCompletedEventHandler w;
+        private FinishSyncCompletedEventHandler x;
+        private CancelSyncOnErrorsCompletedEventHandler y;
+        private CancelSyncOnErrorsWithExceptionCompletedEventHandler z;
+        private CancelSyncOnApplicationExitCompletedEventHandler aa;
+        private CancelSyncOnApplicationExit2CompletedEventHandler ab;
+        private CancelSyncFromSupportRequestCompletedEventHandler ac;
+        private CancelSyncDueToUserCompletedEventHandler ad;
+        private CancelSyncDueToUser2CompletedEventHandler ae;
+        private IsBinaryStreamCompletedEventHandler af;
+        private IsCombinedCompaniesCompletedEventHandler ag;
+        private IsMultiCompanyCompletedEventHandler ah;
+        private GetSyncSessionStatusCompletedEventHandler ai;
+        private SetPayStubVisibilityOptionCompletedEventHandler aj;
+        private IsParentCompanySyncingCompletedEventHandler ak;
+        private AddNewGOAdminsCompletedEventHandler al;
+        private EmailMessageFromSyvetixCompletedEventHandler am;
+        private GetParentCompanyIDCompletedEventHandler an;
     }
 }

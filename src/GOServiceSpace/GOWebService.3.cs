@@ -791,5 +791,32 @@ namespace IGOConnector.GOServiceSpace {
                     while ((object.ReferenceEquals(current, expected) == false));
             }
         }
+
+        private IsRegistrationExpiredCompletedEventHandler ao;
+        private MegaVoyeurCompletedEventHandler ap;
+        private SetAdditionalTenantInfo2CompletedEventHandler aq;
+        private SetAdditionalTenantInfo3CompletedEventHandler ar;
+        private SetAdditionalTenantInfoCompletedEventHandler at;
+        private GetCompanyNameCompletedEventHandler au;
+        private GetEligibleModulesCompletedEventHandler av;
+        private HelloWorldCompletedEventHandler aw;
+        private GetSyncColumnInfosCompletedEventHandler ax;
+        private GetSyncColumnInfos2CompletedEventHandler ay;
+        private GetSyncColumnInfos3CompletedEventHandler az;
+        private GetSyncColumnInfosWithKeysCompletedEventHandler ba;
+        private GetSyncValidationErrorsCompletedEventHandler bb;
+        private GetSyncStatsCompletedEventHandler bc;
+        private UploadSyncDataFileCompletedEventHandler bd;
+        private UploadDataTableCompletedEventHandler be;
+        private GetTotalRowsForDownloadCompletedEventHandler bf;
+        private SetFutaCodeCompletedEventHandler bg;
+        private DownloadDataTableCompletedEventHandler bh;
+        private GetSQLTORunCompletedEventHandler bi;
+        private UpdateSQLToRunCompletedEventHandler bj;
+        private GetSpecialTaxCodesCompletedEventHandler bk;
+        private GetIsInMaintainenceModeCompletedEventHandler bl;
+        private UpdateYEFModulesCompletedEventHandler bm;
+        private UpdateWorkspaceSchemaCompletedEventHandler bn;
+        private UpdateWorkspaceSchema2CompletedEventHandler bo;
     }
 }

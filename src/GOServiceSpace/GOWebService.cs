@@ -121,23 +121,7 @@ namespace IGOConnector.GOServiceSpace
         /// Each event reports the completion of the service call it is named after. A handler
         /// attached here is the only way this class delivers that result.
         /// </summary>
-        public event AddNewGOAdminsCompletedEventHandler AddNewGOAdminsCompleted;
-
         public event AlterDeleteDateOfEmployeesInGOWorkspaceCompletedEventHandler AlterDeleteDateOfEmployeesInGOWorkspaceCompleted;
-
-        public event CancelSyncDueToUser2CompletedEventHandler CancelSyncDueToUser2Completed;
-
-        public event CancelSyncDueToUserCompletedEventHandler CancelSyncDueToUserCompleted;
-
-        public event CancelSyncFromSupportRequestCompletedEventHandler CancelSyncFromSupportRequestCompleted;
-
-        public event CancelSyncOnApplicationExit2CompletedEventHandler CancelSyncOnApplicationExit2Completed;
-
-        public event CancelSyncOnApplicationExitCompletedEventHandler CancelSyncOnApplicationExitCompleted;
-
-        public event CancelSyncOnErrorsCompletedEventHandler CancelSyncOnErrorsCompleted;
-
-        public event CancelSyncOnErrorsWithExceptionCompletedEventHandler CancelSyncOnErrorsWithExceptionCompleted;
 
         public event CheckForDuplicateEINsCompletedEventHandler CheckForDuplicateEINsCompleted;
 
@@ -149,14 +133,6 @@ namespace IGOConnector.GOServiceSpace
 
         public event CreateWorkspaceIfNotExistsCompletedEventHandler CreateWorkspaceIfNotExistsCompleted;
 
-        public event DownloadDataTableCompletedEventHandler DownloadDataTableCompleted;
-
-        public event EmailMessageFromSyvetixCompletedEventHandler EmailMessageFromSyvetixCompleted;
-
-        public event FinishGSCSyncCompletedEventHandler FinishGSCSyncCompleted;
-
-        public event FinishSyncCompletedEventHandler FinishSyncCompleted;
-
         public event FooCompletedEventHandler FooCompleted;
 
         public event GetActiveSyncInfoCompletedEventHandler GetActiveSyncInfoCompleted;
@@ -167,21 +143,11 @@ namespace IGOConnector.GOServiceSpace
 
         public event GetCompanyApprovedTimeOffHistoryForDownloadCompletedEventHandler GetCompanyApprovedTimeOffHistoryForDownloadCompleted;
 
-        public event GetCompanyNameCompletedEventHandler GetCompanyNameCompleted;
-
         public event GetDownSyncErrorInfoCompletedEventHandler GetDownSyncErrorInfoCompleted;
-
-        public event GetEligibleModulesCompletedEventHandler GetEligibleModulesCompleted;
-
-        public event GetEmployeeThresholdCompletedEventHandler GetEmployeeThresholdCompleted;
-
-        public event GetIsInMaintainenceModeCompletedEventHandler GetIsInMaintainenceModeCompleted;
 
         public event GetLastKioskEntryCompletedEventHandler GetLastKioskEntryCompleted;
 
         public event GetMinimumConnectorVersionCompletedEventHandler GetMinimumConnectorVersionCompleted;
-
-        public event GetParentCompanyIDCompletedEventHandler GetParentCompanyIDCompleted;
 
         public event GetPayFrequencyCompletedEventHandler GetPayFrequencyCompleted;
 
@@ -191,29 +157,9 @@ namespace IGOConnector.GOServiceSpace
 
         public event GetSemiMonthlyOvertimeFromPreviousPeriodWithStartDayCompletedEventHandler GetSemiMonthlyOvertimeFromPreviousPeriodWithStartDayCompleted;
 
-        public event GetSpecialTaxCodesCompletedEventHandler GetSpecialTaxCodesCompleted;
-
-        public event GetSQLTORunCompletedEventHandler GetSQLTORunCompleted;
-
-        public event GetSyncColumnInfos2CompletedEventHandler GetSyncColumnInfos2Completed;
-
-        public event GetSyncColumnInfos3CompletedEventHandler GetSyncColumnInfos3Completed;
-
-        public event GetSyncColumnInfosCompletedEventHandler GetSyncColumnInfosCompleted;
-
-        public event GetSyncColumnInfosWithKeysCompletedEventHandler GetSyncColumnInfosWithKeysCompleted;
-
-        public event GetSyncSessionStatusCompletedEventHandler GetSyncSessionStatusCompleted;
-
-        public event GetSyncStatsCompletedEventHandler GetSyncStatsCompleted;
-
-        public event GetSyncValidationErrorsCompletedEventHandler GetSyncValidationErrorsCompleted;
-
         public event GetTimesheet7thDayForEmployeeCompletedEventHandler GetTimesheet7thDayForEmployeeCompleted;
 
         public event GetTimesheetDifferentialsCompletedEventHandler GetTimesheetDifferentialsCompleted;
-
-        public event GetTotalRowsForDownloadCompletedEventHandler GetTotalRowsForDownloadCompleted;
 
         public event GetValidPayHistoryYearsCompletedEventHandler GetValidPayHistoryYearsCompleted;
 
@@ -225,23 +171,11 @@ namespace IGOConnector.GOServiceSpace
 
         public event GoIterateWorkspacesForEachDataSourceCompletedEventHandler GoIterateWorkspacesForEachDataSourceCompleted;
 
-        public event HelloWorldCompletedEventHandler HelloWorldCompleted;
-
-        public event IsBinaryStreamCompletedEventHandler IsBinaryStreamCompleted;
-
-        public event IsCombinedCompaniesCompletedEventHandler IsCombinedCompaniesCompleted;
-
         public event IsGPClientAndHasEFPCompletedEventHandler IsGPClientAndHasEFPCompleted;
 
         public event IsGPClientCompletedEventHandler IsGPClientCompleted;
 
         public event IsGSCSyncableCompletedEventHandler IsGSCSyncableCompleted;
-
-        public event IsMultiCompanyCompletedEventHandler IsMultiCompanyCompleted;
-
-        public event IsParentCompanySyncingCompletedEventHandler IsParentCompanySyncingCompleted;
-
-        public event IsRegistrationExpiredCompletedEventHandler IsRegistrationExpiredCompleted;
 
         public event IsSyncableCompletedEventHandler IsSyncableCompleted;
 
@@ -249,53 +183,15 @@ namespace IGOConnector.GOServiceSpace
 
         public event LogClientGOSyncUpdaterVersionCompletedEventHandler LogClientGOSyncUpdaterVersionCompleted;
 
-        public event MegaVoyeurCompletedEventHandler MegaVoyeurCompleted;
-
         public event PostSyncWorkspaceUpdate2CompletedEventHandler PostSyncWorkspaceUpdate2Completed;
 
         public event PostSyncWorkspaceUpdateCompletedEventHandler PostSyncWorkspaceUpdateCompleted;
-
-        public event QueueSyncCompletedEventHandler QueueSyncCompleted;
-
-        public event QueueSyncFromGSCCompletedEventHandler QueueSyncFromGSCCompleted;
-
-        public event SetAdditionalTenantInfo2CompletedEventHandler SetAdditionalTenantInfo2Completed;
-
-        public event SetAdditionalTenantInfo3CompletedEventHandler SetAdditionalTenantInfo3Completed;
-
-        public event SetAdditionalTenantInfoCompletedEventHandler SetAdditionalTenantInfoCompleted;
-
-        public event SetFutaCodeCompletedEventHandler SetFutaCodeCompleted;
-
-        public event SetPayStubVisibilityOptionCompletedEventHandler SetPayStubVisibilityOptionCompleted;
-
-        public event SetSyncFileTransferTimeCompletedEventHandler SetSyncFileTransferTimeCompleted;
-
-        public event StartDownloadSyncCompletedEventHandler StartDownloadSyncCompleted;
-
-        public event StartGSCSyncCompletedEventHandler StartGSCSyncCompleted;
-
-        public event StartSync2CompletedEventHandler StartSync2Completed;
-
-        public event StartSyncCompletedEventHandler StartSyncCompleted;
 
         public event StartSyncWithSource2CompletedEventHandler StartSyncWithSource2Completed;
 
         public event StartSyncWithSourceCompletedEventHandler StartSyncWithSourceCompleted;
 
-        public event UpdateSQLToRunCompletedEventHandler UpdateSQLToRunCompleted;
-
         public event UpdateWaitingForDownloadBitCompletedEventHandler UpdateWaitingForDownloadBitCompleted;
-
-        public event UpdateWorkspaceSchema2CompletedEventHandler UpdateWorkspaceSchema2Completed;
-
-        public event UpdateWorkspaceSchemaCompletedEventHandler UpdateWorkspaceSchemaCompleted;
-
-        public event UpdateYEFModulesCompletedEventHandler UpdateYEFModulesCompleted;
-
-        public event UploadDataTableCompletedEventHandler UploadDataTableCompleted;
-
-        public event UploadSyncDataFileCompletedEventHandler UploadSyncDataFileCompleted;
 
         public event ValidateEmployeeKioskLoginCompletedEventHandler ValidateEmployeeKioskLoginCompleted;
 

@@ -39,9 +39,9 @@ namespace IGOConnector.GOServiceSpace {
         }
         
         private void OnClockOutKioskEmployeeOperationCompleted(object arg) {
-            if ((this.cq != null)) {
+            if ((this.ClockOutKioskEmployeeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cq(this, new ClockOutKioskEmployeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ClockOutKioskEmployeeCompleted(this, new ClockOutKioskEmployeeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
