@@ -7,6 +7,8 @@ using System.Xml;
 using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
 using Syvetix.GSUtils;
+using System.Reflection;
+using IGOConnector.GOServiceSpace;
 
 namespace IGOConnector
 {
@@ -57,12 +59,45 @@ namespace IGOConnector
         /// </summary>
         private int recordsPerBatch = 5000;
 
+        /// <summary>
+        /// Uploads each table above that is filled, compressed and named after its field, through the service's UploadDataTable
+        /// </summary>
+        /// <param name="callBack">told after each table: its name and rows, the rows of all filled tables, and the rows sent so far</param>
+        /// <param name="syncID">the id of the sync this data belongs to</param>
         public void UploadData(UploadProgressChanged callBack, int syncID)
         {
+            MethDel uploadMethod = new GOWebService().UploadDataTable;
+            List<FieldInfo> filledTables = new List<FieldInfo>();
+            int totalRows = 0, rowsSent = 0;
+            foreach (FieldInfo field in typeof(PaycheckData).GetFields())
+            {
+                DataTable dt = field.GetValue(this) as DataTable;
+                if (dt != null)
+                {
+                    filledTables.Add(field);
+                    totalRows += dt.Rows.Count;
+                }
+            }
+            foreach (FieldInfo field in filledTables)
+            {
+                DataTable dt = (DataTable)field.GetValue(this);
+                UploadDataTable(dt, uploadMethod, field.Name, syncID, true);
+                rowsSent += dt.Rows.Count;
+                callBack(String.Format("Uploaded {0}: {1} rows", field.Name, dt.Rows.Count), totalRows, rowsSent);
+            }
         }
 
+        /// <summary>
+        /// Same as the overload that returns dupes, for an upload method that returns none
+        /// </summary>
         public void CompressAndUploadDataTable(DataTable dt, UploadDelegate uploadMethod, string friendlyDataName, int syncID, Encoding encoding)
         {
+            UploadWithReturnDelegate withReturn = null;
+            if (uploadMethod != null)
+            {
+                withReturn = (table, compressed, id, returnDupes) => { uploadMethod(table, compressed, id); return null; };
+            }
+            CompressAndUploadDataTable(syncID, dt, withReturn, friendlyDataName, encoding);
         }
 
         /// <summary>
@@ -87,23 +122,23 @@ namespace IGOConnector
         {
             long rawByteSize, compressedByteSize;
             string[] dupes;
+            DataTable compressedTable;
             if (uploadMethod != null)
             {
                 try
                 {
-                    // dt is replaced by the one-row compressed table, so the callback never sees
-                    // the original rows. It is always told the data is compressed and asked for
-                    // duplicates.
-                    dt = compressDataTable(dt, friendlyDataName, out rawByteSize, out compressedByteSize, encoding);
-                    dupes = uploadMethod(dt, true, syncID, true);
+                    // The callback gets the one-row compressed table, never the original rows. It
+                    // is always told the data is compressed and asked for duplicates.
+                    compressedTable = compressDataTable(dt, friendlyDataName, out rawByteSize, out compressedByteSize, encoding);
+                    dupes = uploadMethod(compressedTable, true, syncID, true);
                 }
                 catch
                 {
                     //try it with another encoding
-                    dt = compressDataTable(dt, friendlyDataName, out rawByteSize, out compressedByteSize, Encoding.UTF32);
+                    compressedTable = compressDataTable(dt, friendlyDataName, out rawByteSize, out compressedByteSize, Encoding.UTF32);
                     // Any exception from this second compression or upload goes to the caller. The
                     // callback may already have run once for the same sync.
-                    dupes = uploadMethod(dt, true, syncID, true);
+                    dupes = uploadMethod(compressedTable, true, syncID, true);
                 }
             }
             else
@@ -130,8 +165,22 @@ namespace IGOConnector
             UploadDataTable(dt, uploadMethod, friendlyDataName, syncID, compress, Encoding.UTF32);
         }
 
+        /// <summary>
+        /// Uploads the table in segments of recordsPerBatch rows, each compressed or as it is
+        /// </summary>
         public void UploadDataTable(DataTable dt, UploadDelegate uploadMethod, string friendlyDataName, int syncID, bool compress, Encoding encoding)
         {
+            foreach (DataTable segment in SplitDataTable(dt, recordsPerBatch))
+            {
+                if (compress)
+                {
+                    CompressAndUploadDataTable(segment, uploadMethod, friendlyDataName, syncID, encoding);
+                }
+                else
+                {
+                    uploadMethod(segment, false, syncID);
+                }
+            }
         }
 
         #region Unused
@@ -179,8 +228,8 @@ namespace IGOConnector
 
             using (MemoryStream xmlMemortStream = new MemoryStream())
             {
-                // Adding the input table throws if it already belongs to a DataSet. It is never
-                // removed afterwards, so on return it still belongs to this DataSet.
+                // Adding the input table throws if it already belongs to a DataSet. It is taken out
+                // again once written, so the same table can be compressed a second time.
                 using (DataSet tempDS = new DataSet("compressed"))
                 {
                     //We add the data table to the new dataset
@@ -193,6 +242,7 @@ namespace IGOConnector
                         // rebuilt from the zip entry alone. Formatting.None keeps indentation out
                         // of the byte count.
                         tempDS.WriteXml(writer, XmlWriteMode.WriteSchema);
+                        tempDS.Tables.Remove(uncompressedDataTable);
 
                         xmlMemortStream.Position = 0;
 

@@ -66,6 +66,56 @@ public class PaycheckDataTests
         Assert.Equal("row 19", rows.Rows[19]["Name"]);
         Assert.Throws<NullReferenceException>(() => new PaycheckData().CompressAndUploadDataTable(42, Numbers("Employees", 1), null, "Employees"));
     }
+
+    [Fact]
+    public void UploadDataTable_WithoutCompressionSendsTheRawSegments()
+    {
+        List<DataTable> sent = new List<DataTable>();
+
+        new PaycheckData().UploadDataTable(Numbers("PayCodes", 5003), (dt, compressed, syncID) =>
+        {
+            Assert.False(compressed);
+            sent.Add(dt);
+        }, "PayCodes", 9, false);
+
+        Assert.Equal(new[] { 5000, 3 }, sent.ConvertAll(dt => dt.Rows.Count));
+        Assert.Equal(5000, sent[1].Rows[0]["ID"]);
+    }
+
+    [Fact]
+    public void CompressAndUploadDataTable_RetryAfterAFailedUploadSendsTheOriginalRows()
+    {
+        List<DataTable> sent = new List<DataTable>();
+
+        new PaycheckData().CompressAndUploadDataTable(Numbers("Deductions", 4), (dt, compressed, syncID) =>
+        {
+            sent.Add(dt);
+            if (sent.Count == 1) { throw new InvalidOperationException("server busy"); }
+        }, "Deductions", 9);
+
+        Assert.Equal(2, sent.Count);
+        Assert.Equal("row 3", Unzip(sent[1], "Deductions").Rows[3]["Name"]);
+        Assert.Throws<NullReferenceException>(() => new PaycheckData().CompressAndUploadDataTable(Numbers("Deductions", 1), null, "Deductions", 9));
+    }
+
+    [Fact]
+    public void UploadData_SendsEachFilledTableToTheServiceAndReportsProgress()
+    {
+        GOService.GOServiceStandIn service = StandIn.Service;
+        PaycheckData data = new PaycheckData { Employees = Numbers("Employees", 12001), PayCodes = Numbers("Codes", 10) };
+        List<string> labels = new List<string>();
+        int max = 0, value = 0;
+
+        data.UploadData((label, progressBarMax, progressBarValue) => { labels.Add(label); max = progressBarMax; value = progressBarValue; }, 77);
+
+        Assert.Equal(12001, service.Uploads[Tuple.Create(77, "Employees")].Rows.Count);
+        Assert.Equal("row 12000", service.Uploads[Tuple.Create(77, "Employees")].Rows[12000]["Name"]);
+        Assert.Equal(10, service.Uploads[Tuple.Create(77, "PayCodes")].Rows.Count);
+        Assert.DoesNotContain(service.Uploads.Keys, key => key.Item1 == 77 && key.Item2 == "Benefits");
+        Assert.Equal(12011, max);
+        Assert.Equal(max, value);
+        Assert.Contains(labels, label => label.Contains("PayCodes"));
+    }
 }
 
 public class DataClassTests

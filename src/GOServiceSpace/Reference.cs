@@ -45,6 +45,14 @@ namespace IGOConnector.GOServiceSpace {
             }
         }
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UploadDataTable", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UploadDataTable(System.Data.DataTable dt, bool compressed, int syncID) {
+            this.Invoke("UploadDataTable", new object[] {
+                        dt,
+                        compressed,
+                        syncID});
+        }
+        
         public new void CancelAsync(object userState) {
             base.CancelAsync(userState);
         }

@@ -1,7 +1,8 @@
 // Stand-in for the GO sync web service, which cannot be had here. A console program that listens
 // on the localhost URL given on its command line (HttpListener) and answers the SOAP 1.1
 // document/literal calls that IGOConnector's GOWebService sends, in the namespace
-// http://tempuri.org/. It holds what it receives in memory and prints one line per call.
+// http://tempuri.org/: ClockOutKioskEmployee and UploadDataTable. It holds what it receives in
+// memory and prints one line per call.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -39,6 +40,11 @@ namespace GOService
         /// Every clock-out in the order received; an entry's EntryID is its place in this list, counting from 1
         /// </summary>
         public readonly List<ClockOut> ClockOuts = new List<ClockOut>();
+
+        /// <summary>
+        /// The rows uploaded so far, by sync ID and data name, segments added together
+        /// </summary>
+        public readonly Dictionary<Tuple<int, string>, DataTable> Uploads = new Dictionary<Tuple<int, string>, DataTable>();
 
         public static void Main(string[] args)
         {
@@ -82,6 +88,7 @@ namespace GOService
                 switch (call.Name.LocalName)
                 {
                     case "ClockOutKioskEmployee": answer = ClockOutKioskEmployee(call); break;
+                    case "UploadDataTable": answer = UploadDataTable(call); break;
                     default: throw new NotSupportedException("The stand-in has no operation " + call.Name.LocalName);
                 }
             }
@@ -113,6 +120,37 @@ namespace GOService
                 entry.TheirCompanyID, entry.EmployeeID, entry.TimeUTC, entry.CurrentUserName, entry.EntryID);
             return new XElement(Tempuri + "ClockOutKioskEmployeeResponse",
                 new XElement(Tempuri + "ClockOutKioskEmployeeResult", new XElement(Tempuri + "EntryID", entry.EntryID)));
+        }
+
+        XElement UploadDataTable(XElement call)
+        {
+            XmlSerializer serializer = new XmlSerializer(typeof(DataTable), new XmlRootAttribute("dt") { Namespace = Tempuri.NamespaceName });
+            DataTable dt = (DataTable)serializer.Deserialize(call.Element(Tempuri + "dt").CreateReader());
+            int syncID = (int)call.Element(Tempuri + "syncID");
+            string name = dt.TableName;
+            if ((bool)call.Element(Tempuri + "compressed"))
+            {
+                // One row whose CompressedData is a zip of the DataSet XML, schema included
+                using (ZipInputStream zip = new ZipInputStream(new MemoryStream((byte[])dt.Rows[0]["CompressedData"])))
+                {
+                    zip.GetNextEntry();
+                    DataSet ds = new DataSet();
+                    ds.ReadXml(zip);
+                    dt = ds.Tables[0];
+                }
+            }
+            Tuple<int, string> key = Tuple.Create(syncID, name);
+            DataTable held;
+            if (Uploads.TryGetValue(key, out held))
+            {
+                held.Merge(dt);
+            }
+            else
+            {
+                Uploads[key] = held = dt;
+            }
+            Console.WriteLine("UploadDataTable: sync {0}, {1}: {2} rows, {3} so far", syncID, name, dt.Rows.Count, held.Rows.Count);
+            return new XElement(Tempuri + "UploadDataTableResponse");
         }
     }
 }
