@@ -51,8 +51,6 @@ namespace IGOConnectorExample
                     Console.WriteLine("Skipped {0}: PaycheckData has no such table", table.TableName);
                     continue;
                 }
-                // PaycheckData compresses a table by adding it to a DataSet of its own
-                ds.Tables.Remove(table);
                 field.SetValue(data, table);
             }
             data.UploadData((label, max, value) => Console.WriteLine("{0} ({1} of {2} rows)", label, value, max), syncID);

@@ -17,9 +17,8 @@ namespace IGOConnector
         /// </summary>
         public string UserFriendlyErrorMessage;
         /// <summary>
-        /// This field hides Exception.InnerException. The base constructor gets no arguments, so
-        /// code holding this as a plain Exception sees a null InnerException and the default
-        /// Message.
+        /// This field hides Exception.InnerException. The base constructor gets the same message and
+        /// inner exception, so code holding this as a plain Exception sees them too.
         /// </summary>
         public Exception InnerException;
         public string SeverityLevel;
@@ -31,6 +30,7 @@ namespace IGOConnector
         /// <param name="userFriendlyErrorMessage">It is important that the message passed in is "user friendly" which means comprehendable by and helpful to clients</param>
         /// <param name="innerException">it is *crucially* important that this not be null</param>
         public PPSyncException(string userFriendlyErrorMessage, Exception innerException, string serverityLevel)
+            : base(userFriendlyErrorMessage, innerException)
         {
             this.UserFriendlyErrorMessage = userFriendlyErrorMessage;
             this.InnerException = innerException;

@@ -228,8 +228,13 @@ namespace IGOConnector
 
             using (MemoryStream xmlMemortStream = new MemoryStream())
             {
-                // Adding the input table throws if it already belongs to a DataSet. It is taken out
-                // again once written, so the same table can be compressed a second time.
+                // A table belongs to one DataSet at most, so one in the caller's DataSet is written
+                // from a copy. The table added is taken out again once written, so the same table
+                // can be compressed a second time.
+                if (uncompressedDataTable.DataSet != null)
+                {
+                    uncompressedDataTable = uncompressedDataTable.Copy();
+                }
                 using (DataSet tempDS = new DataSet("compressed"))
                 {
                     //We add the data table to the new dataset

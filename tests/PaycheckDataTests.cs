@@ -51,8 +51,9 @@ public class PaycheckDataTests
     [Fact]
     public void CompressAndUploadDataTable_UploadsZippedRowsAndReturnsDupes()
     {
-        DataTable sent = null;
-        string[] dupes = new PaycheckData().CompressAndUploadDataTable(42, Numbers("Employees", 20), (dt, compressed, syncID, returnDupes) =>
+        DataTable sent = null, employees = Numbers("Employees", 20);
+        new DataSet("caller's").Tables.Add(employees);
+        string[] dupes = new PaycheckData().CompressAndUploadDataTable(42, employees, (dt, compressed, syncID, returnDupes) =>
         {
             Assert.True(compressed);
             Assert.Equal(42, syncID);
@@ -63,6 +64,7 @@ public class PaycheckDataTests
         Assert.Equal(new[] { "7" }, dupes);
         DataTable rows = Unzip(sent, "Employees");
         Assert.Equal(20, rows.Rows.Count);
+        Assert.Equal("caller's", employees.DataSet.DataSetName);
         Assert.Equal("row 19", rows.Rows[19]["Name"]);
         Assert.Throws<NullReferenceException>(() => new PaycheckData().CompressAndUploadDataTable(42, Numbers("Employees", 1), null, "Employees"));
     }
@@ -134,10 +136,13 @@ public class DataClassTests
     [Fact]
     public void PPSyncException_ToStringCarriesMessageSeverityAndInner()
     {
-        string text = new PPSyncException("Paycheck is open.", new InvalidOperationException("file locked"), "High").ToString();
+        Exception plain = new PPSyncException("Paycheck is open.", new InvalidOperationException("file locked"), "High");
+        string text = plain.ToString();
 
         Assert.StartsWith("PPSync Exception: Paycheck is open. (High severity);", text);
         Assert.Contains("file locked", text);
+        Assert.Equal("Paycheck is open.", plain.Message);
+        Assert.Equal("file locked", plain.InnerException.Message);
     }
 
     [Fact]
