@@ -1,7 +1,6 @@
 using System;
 using System.Configuration;
 using System.Data;
-using System.Linq;
 using System.Reflection;
 using IGOConnector;
 using IGOConnector.GOServiceSpace;
@@ -43,7 +42,7 @@ namespace IGOConnectorExample
             DataSet ds = new DataSet();
             ds.ReadXml(file, XmlReadMode.ReadSchema);
             PaycheckData data = new PaycheckData();
-            foreach (DataTable table in ds.Tables.Cast<DataTable>().ToList())
+            foreach (DataTable table in ds.Tables)
             {
                 FieldInfo field = typeof(PaycheckData).GetField(table.TableName);
                 if (field == null || field.FieldType != typeof(DataTable))
