@@ -13,13 +13,13 @@ namespace IGOConnector.GOServiceSpace {
             add {
                 // Delegate.Combine returns value itself when the field is null, and returns the
                 // field unchanged when value is null, so adding a null handler has no effect.
-                this.o = ((StartSync2CompletedEventHandler)(System.Delegate.Combine(this.o, value)));
+                this.startSync2Completed = ((StartSync2CompletedEventHandler)(System.Delegate.Combine(this.startSync2Completed, value)));
             }
             remove {
                 // Delegate.Remove takes out the last matching occurrence only. A handler added
                 // twice still runs once after one removal. Removing a handler that was never added
                 // leaves the field as it was, with no exception.
-                this.o = ((StartSync2CompletedEventHandler)(System.Delegate.Remove(this.o, value)));
+                this.startSync2Completed = ((StartSync2CompletedEventHandler)(System.Delegate.Remove(this.startSync2Completed, value)));
             }
         }
         
@@ -31,10 +31,10 @@ namespace IGOConnector.GOServiceSpace {
             add {
                 // Handlers run in the order they were added, because Combine appends value to the
                 // end of the invocation list.
-                this.p = ((StartGSCSyncCompletedEventHandler)(System.Delegate.Combine(this.p, value)));
+                this.startGSCSyncCompleted = ((StartGSCSyncCompletedEventHandler)(System.Delegate.Combine(this.startGSCSyncCompleted, value)));
             }
             remove {
-                this.p = ((StartGSCSyncCompletedEventHandler)(System.Delegate.Remove(this.p, value)));
+                this.startGSCSyncCompleted = ((StartGSCSyncCompletedEventHandler)(System.Delegate.Remove(this.startGSCSyncCompleted, value)));
             }
         }
         
@@ -44,10 +44,10 @@ namespace IGOConnector.GOServiceSpace {
         /// </summary>
         public event GetEmployeeThresholdCompletedEventHandler GetEmployeeThresholdCompleted {
             add {
-                this.q = ((GetEmployeeThresholdCompletedEventHandler)(System.Delegate.Combine(this.q, value)));
+                this.getEmployeeThresholdCompleted = ((GetEmployeeThresholdCompletedEventHandler)(System.Delegate.Combine(this.getEmployeeThresholdCompleted, value)));
             }
             remove {
-                this.q = ((GetEmployeeThresholdCompletedEventHandler)(System.Delegate.Remove(this.q, value)));
+                this.getEmployeeThresholdCompleted = ((GetEmployeeThresholdCompletedEventHandler)(System.Delegate.Remove(this.getEmployeeThresholdCompleted, value)));
             }
         }
         
@@ -59,64 +59,64 @@ namespace IGOConnector.GOServiceSpace {
             add {
                 // The cast back to the handler type always succeeds. Combine on two delegates of
                 // the same type returns that type, and a null result casts to null.
-                this.r = ((StartSyncCompletedEventHandler)(System.Delegate.Combine(this.r, value)));
+                this.startSyncCompleted = ((StartSyncCompletedEventHandler)(System.Delegate.Combine(this.startSyncCompleted, value)));
             }
             remove {
-                this.r = ((StartSyncCompletedEventHandler)(System.Delegate.Remove(this.r, value)));
+                this.startSyncCompleted = ((StartSyncCompletedEventHandler)(System.Delegate.Remove(this.startSyncCompleted, value)));
             }
         }
         
         public event QueueSyncCompletedEventHandler QueueSyncCompleted {
             add {
-                this.s = ((QueueSyncCompletedEventHandler)(System.Delegate.Combine(this.s, value)));
+                this.queueSyncCompleted = ((QueueSyncCompletedEventHandler)(System.Delegate.Combine(this.queueSyncCompleted, value)));
             }
             remove {
-                this.s = ((QueueSyncCompletedEventHandler)(System.Delegate.Remove(this.s, value)));
+                this.queueSyncCompleted = ((QueueSyncCompletedEventHandler)(System.Delegate.Remove(this.queueSyncCompleted, value)));
             }
         }
         
         public event SetSyncFileTransferTimeCompletedEventHandler SetSyncFileTransferTimeCompleted {
             add {
-                this.t = ((SetSyncFileTransferTimeCompletedEventHandler)(System.Delegate.Combine(this.t, value)));
+                this.setSyncFileTransferTimeCompleted = ((SetSyncFileTransferTimeCompletedEventHandler)(System.Delegate.Combine(this.setSyncFileTransferTimeCompleted, value)));
             }
             remove {
-                this.t = ((SetSyncFileTransferTimeCompletedEventHandler)(System.Delegate.Remove(this.t, value)));
+                this.setSyncFileTransferTimeCompleted = ((SetSyncFileTransferTimeCompletedEventHandler)(System.Delegate.Remove(this.setSyncFileTransferTimeCompleted, value)));
             }
         }
         
         public event QueueSyncFromGSCCompletedEventHandler QueueSyncFromGSCCompleted {
             add {
-                this.u = ((QueueSyncFromGSCCompletedEventHandler)(System.Delegate.Combine(this.u, value)));
+                this.queueSyncFromGSCCompleted = ((QueueSyncFromGSCCompletedEventHandler)(System.Delegate.Combine(this.queueSyncFromGSCCompleted, value)));
             }
             remove {
-                this.u = ((QueueSyncFromGSCCompletedEventHandler)(System.Delegate.Remove(this.u, value)));
+                this.queueSyncFromGSCCompleted = ((QueueSyncFromGSCCompletedEventHandler)(System.Delegate.Remove(this.queueSyncFromGSCCompleted, value)));
             }
         }
         
         public event StartDownloadSyncCompletedEventHandler StartDownloadSyncCompleted {
             add {
-                this.v = ((StartDownloadSyncCompletedEventHandler)(System.Delegate.Combine(this.v, value)));
+                this.startDownloadSyncCompleted = ((StartDownloadSyncCompletedEventHandler)(System.Delegate.Combine(this.startDownloadSyncCompleted, value)));
             }
             remove {
-                this.v = ((StartDownloadSyncCompletedEventHandler)(System.Delegate.Remove(this.v, value)));
+                this.startDownloadSyncCompleted = ((StartDownloadSyncCompletedEventHandler)(System.Delegate.Remove(this.startDownloadSyncCompleted, value)));
             }
         }
         
         public event FinishGSCSyncCompletedEventHandler FinishGSCSyncCompleted {
             add {
-                this.w = ((FinishGSCSyncCompletedEventHandler)(System.Delegate.Combine(this.w, value)));
+                this.finishGSCSyncCompleted = ((FinishGSCSyncCompletedEventHandler)(System.Delegate.Combine(this.finishGSCSyncCompleted, value)));
             }
             remove {
-                this.w = ((FinishGSCSyncCompletedEventHandler)(System.Delegate.Remove(this.w, value)));
+                this.finishGSCSyncCompleted = ((FinishGSCSyncCompletedEventHandler)(System.Delegate.Remove(this.finishGSCSyncCompleted, value)));
             }
         }
         
         public event FinishSyncCompletedEventHandler FinishSyncCompleted {
             add {
-                this.x = ((FinishSyncCompletedEventHandler)(System.Delegate.Combine(this.x, value)));
+                this.finishSyncCompleted = ((FinishSyncCompletedEventHandler)(System.Delegate.Combine(this.finishSyncCompleted, value)));
             }
             remove {
-                this.x = ((FinishSyncCompletedEventHandler)(System.Delegate.Remove(this.x, value)));
+                this.finishSyncCompleted = ((FinishSyncCompletedEventHandler)(System.Delegate.Remove(this.finishSyncCompleted, value)));
             }
         }
         
@@ -127,19 +127,19 @@ namespace IGOConnector.GOServiceSpace {
         /// </summary>
         public event CancelSyncOnErrorsCompletedEventHandler CancelSyncOnErrorsCompleted {
             add {
-                this.y = ((CancelSyncOnErrorsCompletedEventHandler)(System.Delegate.Combine(this.y, value)));
+                this.cancelSyncOnErrorsCompleted = ((CancelSyncOnErrorsCompletedEventHandler)(System.Delegate.Combine(this.cancelSyncOnErrorsCompleted, value)));
             }
             remove {
-                this.y = ((CancelSyncOnErrorsCompletedEventHandler)(System.Delegate.Remove(this.y, value)));
+                this.cancelSyncOnErrorsCompleted = ((CancelSyncOnErrorsCompletedEventHandler)(System.Delegate.Remove(this.cancelSyncOnErrorsCompleted, value)));
             }
         }
         
         public event CancelSyncOnErrorsWithExceptionCompletedEventHandler CancelSyncOnErrorsWithExceptionCompleted {
             add {
-                this.z = ((CancelSyncOnErrorsWithExceptionCompletedEventHandler)(System.Delegate.Combine(this.z, value)));
+                this.cancelSyncOnErrorsWithExceptionCompleted = ((CancelSyncOnErrorsWithExceptionCompletedEventHandler)(System.Delegate.Combine(this.cancelSyncOnErrorsWithExceptionCompleted, value)));
             }
             remove {
-                this.z = ((CancelSyncOnErrorsWithExceptionCompletedEventHandler)(System.Delegate.Remove(this.z, value)));
+                this.cancelSyncOnErrorsWithExceptionCompleted = ((CancelSyncOnErrorsWithExceptionCompletedEventHandler)(System.Delegate.Remove(this.cancelSyncOnErrorsWithExceptionCompleted, value)));
             }
         }
         
@@ -149,28 +149,28 @@ namespace IGOConnector.GOServiceSpace {
         /// </summary>
         public event CancelSyncOnApplicationExitCompletedEventHandler CancelSyncOnApplicationExitCompleted {
             add {
-                this.aa = ((CancelSyncOnApplicationExitCompletedEventHandler)(System.Delegate.Combine(this.aa, value)));
+                this.cancelSyncOnApplicationExitCompleted = ((CancelSyncOnApplicationExitCompletedEventHandler)(System.Delegate.Combine(this.cancelSyncOnApplicationExitCompleted, value)));
             }
             remove {
-                this.aa = ((CancelSyncOnApplicationExitCompletedEventHandler)(System.Delegate.Remove(this.aa, value)));
+                this.cancelSyncOnApplicationExitCompleted = ((CancelSyncOnApplicationExitCompletedEventHandler)(System.Delegate.Remove(this.cancelSyncOnApplicationExitCompleted, value)));
             }
         }
         
         public event CancelSyncOnApplicationExit2CompletedEventHandler CancelSyncOnApplicationExit2Completed {
             add {
-                this.ab = ((CancelSyncOnApplicationExit2CompletedEventHandler)(System.Delegate.Combine(this.ab, value)));
+                this.cancelSyncOnApplicationExit2Completed = ((CancelSyncOnApplicationExit2CompletedEventHandler)(System.Delegate.Combine(this.cancelSyncOnApplicationExit2Completed, value)));
             }
             remove {
-                this.ab = ((CancelSyncOnApplicationExit2CompletedEventHandler)(System.Delegate.Remove(this.ab, value)));
+                this.cancelSyncOnApplicationExit2Completed = ((CancelSyncOnApplicationExit2CompletedEventHandler)(System.Delegate.Remove(this.cancelSyncOnApplicationExit2Completed, value)));
             }
         }
         
         public event CancelSyncFromSupportRequestCompletedEventHandler CancelSyncFromSupportRequestCompleted {
             add {
-                this.ac = ((CancelSyncFromSupportRequestCompletedEventHandler)(System.Delegate.Combine(this.ac, value)));
+                this.cancelSyncFromSupportRequestCompleted = ((CancelSyncFromSupportRequestCompletedEventHandler)(System.Delegate.Combine(this.cancelSyncFromSupportRequestCompleted, value)));
             }
             remove {
-                this.ac = ((CancelSyncFromSupportRequestCompletedEventHandler)(System.Delegate.Remove(this.ac, value)));
+                this.cancelSyncFromSupportRequestCompleted = ((CancelSyncFromSupportRequestCompletedEventHandler)(System.Delegate.Remove(this.cancelSyncFromSupportRequestCompleted, value)));
             }
         }
         
@@ -180,19 +180,19 @@ namespace IGOConnector.GOServiceSpace {
         /// </summary>
         public event CancelSyncDueToUserCompletedEventHandler CancelSyncDueToUserCompleted {
             add {
-                this.ad = ((CancelSyncDueToUserCompletedEventHandler)(System.Delegate.Combine(this.ad, value)));
+                this.cancelSyncDueToUserCompleted = ((CancelSyncDueToUserCompletedEventHandler)(System.Delegate.Combine(this.cancelSyncDueToUserCompleted, value)));
             }
             remove {
-                this.ad = ((CancelSyncDueToUserCompletedEventHandler)(System.Delegate.Remove(this.ad, value)));
+                this.cancelSyncDueToUserCompleted = ((CancelSyncDueToUserCompletedEventHandler)(System.Delegate.Remove(this.cancelSyncDueToUserCompleted, value)));
             }
         }
         
         public event CancelSyncDueToUser2CompletedEventHandler CancelSyncDueToUser2Completed {
             add {
-                this.ae = ((CancelSyncDueToUser2CompletedEventHandler)(System.Delegate.Combine(this.ae, value)));
+                this.cancelSyncDueToUser2Completed = ((CancelSyncDueToUser2CompletedEventHandler)(System.Delegate.Combine(this.cancelSyncDueToUser2Completed, value)));
             }
             remove {
-                this.ae = ((CancelSyncDueToUser2CompletedEventHandler)(System.Delegate.Remove(this.ae, value)));
+                this.cancelSyncDueToUser2Completed = ((CancelSyncDueToUser2CompletedEventHandler)(System.Delegate.Remove(this.cancelSyncDueToUser2Completed, value)));
             }
         }
         
@@ -203,37 +203,37 @@ namespace IGOConnector.GOServiceSpace {
         /// </summary>
         public event IsBinaryStreamCompletedEventHandler IsBinaryStreamCompleted {
             add {
-                this.af = ((IsBinaryStreamCompletedEventHandler)(System.Delegate.Combine(this.af, value)));
+                this.isBinaryStreamCompleted = ((IsBinaryStreamCompletedEventHandler)(System.Delegate.Combine(this.isBinaryStreamCompleted, value)));
             }
             remove {
-                this.af = ((IsBinaryStreamCompletedEventHandler)(System.Delegate.Remove(this.af, value)));
+                this.isBinaryStreamCompleted = ((IsBinaryStreamCompletedEventHandler)(System.Delegate.Remove(this.isBinaryStreamCompleted, value)));
             }
         }
         
         public event IsCombinedCompaniesCompletedEventHandler IsCombinedCompaniesCompleted {
             add {
-                this.ag = ((IsCombinedCompaniesCompletedEventHandler)(System.Delegate.Combine(this.ag, value)));
+                this.isCombinedCompaniesCompleted = ((IsCombinedCompaniesCompletedEventHandler)(System.Delegate.Combine(this.isCombinedCompaniesCompleted, value)));
             }
             remove {
-                this.ag = ((IsCombinedCompaniesCompletedEventHandler)(System.Delegate.Remove(this.ag, value)));
+                this.isCombinedCompaniesCompleted = ((IsCombinedCompaniesCompletedEventHandler)(System.Delegate.Remove(this.isCombinedCompaniesCompleted, value)));
             }
         }
         
         public event IsMultiCompanyCompletedEventHandler IsMultiCompanyCompleted {
             add {
-                this.ah = ((IsMultiCompanyCompletedEventHandler)(System.Delegate.Combine(this.ah, value)));
+                this.isMultiCompanyCompleted = ((IsMultiCompanyCompletedEventHandler)(System.Delegate.Combine(this.isMultiCompanyCompleted, value)));
             }
             remove {
-                this.ah = ((IsMultiCompanyCompletedEventHandler)(System.Delegate.Remove(this.ah, value)));
+                this.isMultiCompanyCompleted = ((IsMultiCompanyCompletedEventHandler)(System.Delegate.Remove(this.isMultiCompanyCompleted, value)));
             }
         }
         
         public event GetSyncSessionStatusCompletedEventHandler GetSyncSessionStatusCompleted {
             add {
-                this.ai = ((GetSyncSessionStatusCompletedEventHandler)(System.Delegate.Combine(this.ai, value)));
+                this.getSyncSessionStatusCompleted = ((GetSyncSessionStatusCompletedEventHandler)(System.Delegate.Combine(this.getSyncSessionStatusCompleted, value)));
             }
             remove {
-                this.ai = ((GetSyncSessionStatusCompletedEventHandler)(System.Delegate.Remove(this.ai, value)));
+                this.getSyncSessionStatusCompleted = ((GetSyncSessionStatusCompletedEventHandler)(System.Delegate.Remove(this.getSyncSessionStatusCompleted, value)));
             }
         }
         
@@ -243,19 +243,19 @@ namespace IGOConnector.GOServiceSpace {
         /// </summary>
         public event SetPayStubVisibilityOptionCompletedEventHandler SetPayStubVisibilityOptionCompleted {
             add {
-                this.aj = ((SetPayStubVisibilityOptionCompletedEventHandler)(System.Delegate.Combine(this.aj, value)));
+                this.setPayStubVisibilityOptionCompleted = ((SetPayStubVisibilityOptionCompletedEventHandler)(System.Delegate.Combine(this.setPayStubVisibilityOptionCompleted, value)));
             }
             remove {
-                this.aj = ((SetPayStubVisibilityOptionCompletedEventHandler)(System.Delegate.Remove(this.aj, value)));
+                this.setPayStubVisibilityOptionCompleted = ((SetPayStubVisibilityOptionCompletedEventHandler)(System.Delegate.Remove(this.setPayStubVisibilityOptionCompleted, value)));
             }
         }
         
         public event IsParentCompanySyncingCompletedEventHandler IsParentCompanySyncingCompleted {
             add {
-                this.ak = ((IsParentCompanySyncingCompletedEventHandler)(System.Delegate.Combine(this.ak, value)));
+                this.isParentCompanySyncingCompleted = ((IsParentCompanySyncingCompletedEventHandler)(System.Delegate.Combine(this.isParentCompanySyncingCompleted, value)));
             }
             remove {
-                this.ak = ((IsParentCompanySyncingCompletedEventHandler)(System.Delegate.Remove(this.ak, value)));
+                this.isParentCompanySyncingCompleted = ((IsParentCompanySyncingCompletedEventHandler)(System.Delegate.Remove(this.isParentCompanySyncingCompleted, value)));
             }
         }
         
@@ -265,19 +265,19 @@ namespace IGOConnector.GOServiceSpace {
         /// </summary>
         public event AddNewGOAdminsCompletedEventHandler AddNewGOAdminsCompleted {
             add {
-                this.al = ((AddNewGOAdminsCompletedEventHandler)(System.Delegate.Combine(this.al, value)));
+                this.addNewGOAdminsCompleted = ((AddNewGOAdminsCompletedEventHandler)(System.Delegate.Combine(this.addNewGOAdminsCompleted, value)));
             }
             remove {
-                this.al = ((AddNewGOAdminsCompletedEventHandler)(System.Delegate.Remove(this.al, value)));
+                this.addNewGOAdminsCompleted = ((AddNewGOAdminsCompletedEventHandler)(System.Delegate.Remove(this.addNewGOAdminsCompleted, value)));
             }
         }
         
         public event EmailMessageFromSyvetixCompletedEventHandler EmailMessageFromSyvetixCompleted {
             add {
-                this.am = ((EmailMessageFromSyvetixCompletedEventHandler)(System.Delegate.Combine(this.am, value)));
+                this.emailMessageFromSyvetixCompleted = ((EmailMessageFromSyvetixCompletedEventHandler)(System.Delegate.Combine(this.emailMessageFromSyvetixCompleted, value)));
             }
             remove {
-                this.am = ((EmailMessageFromSyvetixCompletedEventHandler)(System.Delegate.Remove(this.am, value)));
+                this.emailMessageFromSyvetixCompleted = ((EmailMessageFromSyvetixCompletedEventHandler)(System.Delegate.Remove(this.emailMessageFromSyvetixCompleted, value)));
             }
         }
         
@@ -287,38 +287,38 @@ namespace IGOConnector.GOServiceSpace {
         /// </summary>
         public event GetParentCompanyIDCompletedEventHandler GetParentCompanyIDCompleted {
             add {
-                this.an = ((GetParentCompanyIDCompletedEventHandler)(System.Delegate.Combine(this.an, value)));
+                this.getParentCompanyIDCompleted = ((GetParentCompanyIDCompletedEventHandler)(System.Delegate.Combine(this.getParentCompanyIDCompleted, value)));
             }
             remove {
-                this.an = ((GetParentCompanyIDCompletedEventHandler)(System.Delegate.Remove(this.an, value)));
+                this.getParentCompanyIDCompleted = ((GetParentCompanyIDCompletedEventHandler)(System.Delegate.Remove(this.getParentCompanyIDCompleted, value)));
             }
         }
 
-        private StartSync2CompletedEventHandler o;
-        private StartGSCSyncCompletedEventHandler p;
-        private GetEmployeeThresholdCompletedEventHandler q;
-        private StartSyncCompletedEventHandler r;
-        private QueueSyncCompletedEventHandler s;
-        private SetSyncFileTransferTimeCompletedEventHandler t;
-        private QueueSyncFromGSCCompletedEventHandler u;
-        private StartDownloadSyncCompletedEventHandler v;
-        private FinishGSCSyncCompletedEventHandler w;
-        private FinishSyncCompletedEventHandler x;
-        private CancelSyncOnErrorsCompletedEventHandler y;
-        private CancelSyncOnErrorsWithExceptionCompletedEventHandler z;
-        private CancelSyncOnApplicationExitCompletedEventHandler aa;
-        private CancelSyncOnApplicationExit2CompletedEventHandler ab;
-        private CancelSyncFromSupportRequestCompletedEventHandler ac;
-        private CancelSyncDueToUserCompletedEventHandler ad;
-        private CancelSyncDueToUser2CompletedEventHandler ae;
-        private IsBinaryStreamCompletedEventHandler af;
-        private IsCombinedCompaniesCompletedEventHandler ag;
-        private IsMultiCompanyCompletedEventHandler ah;
-        private GetSyncSessionStatusCompletedEventHandler ai;
-        private SetPayStubVisibilityOptionCompletedEventHandler aj;
-        private IsParentCompanySyncingCompletedEventHandler ak;
-        private AddNewGOAdminsCompletedEventHandler al;
-        private EmailMessageFromSyvetixCompletedEventHandler am;
-        private GetParentCompanyIDCompletedEventHandler an;
+        private StartSync2CompletedEventHandler startSync2Completed;
+        private StartGSCSyncCompletedEventHandler startGSCSyncCompleted;
+        private GetEmployeeThresholdCompletedEventHandler getEmployeeThresholdCompleted;
+        private StartSyncCompletedEventHandler startSyncCompleted;
+        private QueueSyncCompletedEventHandler queueSyncCompleted;
+        private SetSyncFileTransferTimeCompletedEventHandler setSyncFileTransferTimeCompleted;
+        private QueueSyncFromGSCCompletedEventHandler queueSyncFromGSCCompleted;
+        private StartDownloadSyncCompletedEventHandler startDownloadSyncCompleted;
+        private FinishGSCSyncCompletedEventHandler finishGSCSyncCompleted;
+        private FinishSyncCompletedEventHandler finishSyncCompleted;
+        private CancelSyncOnErrorsCompletedEventHandler cancelSyncOnErrorsCompleted;
+        private CancelSyncOnErrorsWithExceptionCompletedEventHandler cancelSyncOnErrorsWithExceptionCompleted;
+        private CancelSyncOnApplicationExitCompletedEventHandler cancelSyncOnApplicationExitCompleted;
+        private CancelSyncOnApplicationExit2CompletedEventHandler cancelSyncOnApplicationExit2Completed;
+        private CancelSyncFromSupportRequestCompletedEventHandler cancelSyncFromSupportRequestCompleted;
+        private CancelSyncDueToUserCompletedEventHandler cancelSyncDueToUserCompleted;
+        private CancelSyncDueToUser2CompletedEventHandler cancelSyncDueToUser2Completed;
+        private IsBinaryStreamCompletedEventHandler isBinaryStreamCompleted;
+        private IsCombinedCompaniesCompletedEventHandler isCombinedCompaniesCompleted;
+        private IsMultiCompanyCompletedEventHandler isMultiCompanyCompleted;
+        private GetSyncSessionStatusCompletedEventHandler getSyncSessionStatusCompleted;
+        private SetPayStubVisibilityOptionCompletedEventHandler setPayStubVisibilityOptionCompleted;
+        private IsParentCompanySyncingCompletedEventHandler isParentCompanySyncingCompleted;
+        private AddNewGOAdminsCompletedEventHandler addNewGOAdminsCompleted;
+        private EmailMessageFromSyvetixCompletedEventHandler emailMessageFromSyvetixCompleted;
+        private GetParentCompanyIDCompletedEventHandler getParentCompanyIDCompleted;
     }
 }

@@ -15,7 +15,7 @@ namespace IGOConnector.GOServiceSpace {
             add {
                 // This is a single snapshot of the stored list. It may already be stale by the
                 // time it is used, and the compare-exchange below detects that.
-                IsRegistrationExpiredCompletedEventHandler current = this.ao;
+                IsRegistrationExpiredCompletedEventHandler current = this.isRegistrationExpiredCompleted;
                 IsRegistrationExpiredCompletedEventHandler expected;
                 do {
                     expected = current;
@@ -30,7 +30,7 @@ namespace IGOConnector.GOServiceSpace {
                     // another thread stored [A, B, D] after the snapshot [A, B] was taken, the
                     // call returns [A, B, D] and stores nothing. The next pass then builds [A, B,
                     // D, C], so D is kept.
-                    current = System.Threading.Interlocked.CompareExchange<IsRegistrationExpiredCompletedEventHandler>(ref this.ao, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<IsRegistrationExpiredCompletedEventHandler>(ref this.isRegistrationExpiredCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -39,7 +39,7 @@ namespace IGOConnector.GOServiceSpace {
             remove {
                 // This is the starting snapshot for the removal. Any change made after this read
                 // makes the compare-exchange fail and forces a retry on fresh data.
-                IsRegistrationExpiredCompletedEventHandler current = this.ao;
+                IsRegistrationExpiredCompletedEventHandler current = this.isRegistrationExpiredCompleted;
                 IsRegistrationExpiredCompletedEventHandler expected;
                 do {
                     expected = current;
@@ -52,7 +52,7 @@ namespace IGOConnector.GOServiceSpace {
                     // The loop condition compares object identity, not delegate equality. Two
                     // separate lists with the same targets compare equal as delegates, so equality
                     // could wrongly end the loop after another thread had replaced the list.
-                    current = System.Threading.Interlocked.CompareExchange<IsRegistrationExpiredCompletedEventHandler>(ref this.ao, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<IsRegistrationExpiredCompletedEventHandler>(ref this.isRegistrationExpiredCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -64,7 +64,7 @@ namespace IGOConnector.GOServiceSpace {
             // some other thread's update succeeded, so the threads as a whole keep making
             // progress, though one caller may have to retry under heavy contention.
             add {
-                MegaVoyeurCompletedEventHandler current = this.ap;
+                MegaVoyeurCompletedEventHandler current = this.megaVoyeurCompleted;
                 MegaVoyeurCompletedEventHandler expected;
                 do {
                     expected = current;
@@ -73,21 +73,21 @@ namespace IGOConnector.GOServiceSpace {
                     MegaVoyeurCompletedEventHandler updated = ((MegaVoyeurCompletedEventHandler)(System.Delegate.Combine(expected, value)));
                     // This exchange is the only write, so the field never holds a half-built list.
                     // Other code that reads it sees either the old list or the new one.
-                    current = System.Threading.Interlocked.CompareExchange<MegaVoyeurCompletedEventHandler>(ref this.ap, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<MegaVoyeurCompletedEventHandler>(ref this.megaVoyeurCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // Removal is the mirror of the add. It must keep the identity check and the retry, or
             // a concurrent subscription could be silently overwritten.
             remove {
-                MegaVoyeurCompletedEventHandler current = this.ap;
+                MegaVoyeurCompletedEventHandler current = this.megaVoyeurCompleted;
                 MegaVoyeurCompletedEventHandler expected;
                 do {
                     expected = current;
                     // If the handler is not present, the same snapshot comes back, the exchange
                     // succeeds trivially, and nothing changes.
                     MegaVoyeurCompletedEventHandler updated = ((MegaVoyeurCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<MegaVoyeurCompletedEventHandler>(ref this.ap, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<MegaVoyeurCompletedEventHandler>(ref this.megaVoyeurCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -98,7 +98,7 @@ namespace IGOConnector.GOServiceSpace {
             // The add and remove both go through compare-and-swap on a single field, so they need
             // no lock and cannot deadlock with each other or with other events on this client.
             add {
-                SetAdditionalTenantInfo2CompletedEventHandler current = this.aq;
+                SetAdditionalTenantInfo2CompletedEventHandler current = this.setAdditionalTenantInfo2Completed;
                 SetAdditionalTenantInfo2CompletedEventHandler expected;
                 do {
                     expected = current;
@@ -107,21 +107,21 @@ namespace IGOConnector.GOServiceSpace {
                     SetAdditionalTenantInfo2CompletedEventHandler updated = ((SetAdditionalTenantInfo2CompletedEventHandler)(System.Delegate.Combine(expected, value)));
                     // If the exchange fails, the value it returns becomes the next snapshot, so
                     // the retry does not have to read the field again.
-                    current = System.Threading.Interlocked.CompareExchange<SetAdditionalTenantInfo2CompletedEventHandler>(ref this.aq, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<SetAdditionalTenantInfo2CompletedEventHandler>(ref this.setAdditionalTenantInfo2Completed, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This removal uses the same retry pattern. A lost race simply recomputes the list
             // from the newer snapshot.
             remove {
-                SetAdditionalTenantInfo2CompletedEventHandler current = this.aq;
+                SetAdditionalTenantInfo2CompletedEventHandler current = this.setAdditionalTenantInfo2Completed;
                 SetAdditionalTenantInfo2CompletedEventHandler expected;
                 do {
                     expected = current;
                     // Example: removing A from [A, B, A] gives [A, B], because only the last A is
                     // taken out.
                     SetAdditionalTenantInfo2CompletedEventHandler updated = ((SetAdditionalTenantInfo2CompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<SetAdditionalTenantInfo2CompletedEventHandler>(ref this.aq, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<SetAdditionalTenantInfo2CompletedEventHandler>(ref this.setAdditionalTenantInfo2Completed, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -132,7 +132,7 @@ namespace IGOConnector.GOServiceSpace {
             // This is the same pattern again. Each event keeps its own stored list, so contention
             // on one event never delays subscribers of another.
             add {
-                SetAdditionalTenantInfo3CompletedEventHandler current = this.ar;
+                SetAdditionalTenantInfo3CompletedEventHandler current = this.setAdditionalTenantInfo3Completed;
                 SetAdditionalTenantInfo3CompletedEventHandler expected;
                 do {
                     expected = current;
@@ -141,21 +141,21 @@ namespace IGOConnector.GOServiceSpace {
                     SetAdditionalTenantInfo3CompletedEventHandler updated = ((SetAdditionalTenantInfo3CompletedEventHandler)(System.Delegate.Combine(expected, value)));
                     // The write happens only if no other thread changed the list since the
                     // snapshot was taken. Otherwise the loop tries again.
-                    current = System.Threading.Interlocked.CompareExchange<SetAdditionalTenantInfo3CompletedEventHandler>(ref this.ar, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<SetAdditionalTenantInfo3CompletedEventHandler>(ref this.setAdditionalTenantInfo3Completed, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // Removal keeps subscribe and unsubscribe consistent when they run on different
             // threads.
             remove {
-                SetAdditionalTenantInfo3CompletedEventHandler current = this.ar;
+                SetAdditionalTenantInfo3CompletedEventHandler current = this.setAdditionalTenantInfo3Completed;
                 SetAdditionalTenantInfo3CompletedEventHandler expected;
                 do {
                     expected = current;
                     // Removing from an empty list, where the snapshot is null, returns null, so
                     // nothing is stored and nothing is thrown.
                     SetAdditionalTenantInfo3CompletedEventHandler updated = ((SetAdditionalTenantInfo3CompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<SetAdditionalTenantInfo3CompletedEventHandler>(ref this.ar, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<SetAdditionalTenantInfo3CompletedEventHandler>(ref this.setAdditionalTenantInfo3Completed, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -166,7 +166,7 @@ namespace IGOConnector.GOServiceSpace {
             // This uses the same compare-and-swap subscription. Duplicate subscriptions are kept
             // as separate entries.
             add {
-                SetAdditionalTenantInfoCompletedEventHandler current = this.at;
+                SetAdditionalTenantInfoCompletedEventHandler current = this.setAdditionalTenantInfoCompleted;
                 SetAdditionalTenantInfoCompletedEventHandler expected;
                 do {
                     expected = current;
@@ -175,21 +175,21 @@ namespace IGOConnector.GOServiceSpace {
                     SetAdditionalTenantInfoCompletedEventHandler updated = ((SetAdditionalTenantInfoCompletedEventHandler)(System.Delegate.Combine(expected, value)));
                     // The exchange returns the value the field held before the call. That value is
                     // compared against the snapshot to tell whether this thread won.
-                    current = System.Threading.Interlocked.CompareExchange<SetAdditionalTenantInfoCompletedEventHandler>(ref this.at, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<SetAdditionalTenantInfoCompletedEventHandler>(ref this.setAdditionalTenantInfoCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // Removal uses the same loop, so unsubscribing during a concurrent subscribe is never
             // undone.
             remove {
-                SetAdditionalTenantInfoCompletedEventHandler current = this.at;
+                SetAdditionalTenantInfoCompletedEventHandler current = this.setAdditionalTenantInfoCompleted;
                 SetAdditionalTenantInfoCompletedEventHandler expected;
                 do {
                     expected = current;
                     // When the last handler is removed the result is null, so the event returns to
                     // having no subscribers.
                     SetAdditionalTenantInfoCompletedEventHandler updated = ((SetAdditionalTenantInfoCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<SetAdditionalTenantInfoCompletedEventHandler>(ref this.at, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<SetAdditionalTenantInfoCompletedEventHandler>(ref this.setAdditionalTenantInfoCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -200,7 +200,7 @@ namespace IGOConnector.GOServiceSpace {
             // This is a lock-free add. Throughput depends only on how often threads touch this one
             // event at the same time.
             add {
-                GetCompanyNameCompletedEventHandler current = this.au;
+                GetCompanyNameCompletedEventHandler current = this.getCompanyNameCompleted;
                 GetCompanyNameCompletedEventHandler expected;
                 do {
                     expected = current;
@@ -209,19 +209,19 @@ namespace IGOConnector.GOServiceSpace {
                     GetCompanyNameCompletedEventHandler updated = ((GetCompanyNameCompletedEventHandler)(System.Delegate.Combine(expected, value)));
                     // A failed exchange means another thread updated the list first, so the loop
                     // recomputes on top of that update.
-                    current = System.Threading.Interlocked.CompareExchange<GetCompanyNameCompletedEventHandler>(ref this.au, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetCompanyNameCompletedEventHandler>(ref this.getCompanyNameCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This is a lock-free remove with the same identity-based retry.
             remove {
-                GetCompanyNameCompletedEventHandler current = this.au;
+                GetCompanyNameCompletedEventHandler current = this.getCompanyNameCompleted;
                 GetCompanyNameCompletedEventHandler expected;
                 do {
                     expected = current;
                     // Removing a handler that was never added is a quiet no-op.
                     GetCompanyNameCompletedEventHandler updated = ((GetCompanyNameCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetCompanyNameCompletedEventHandler>(ref this.au, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetCompanyNameCompletedEventHandler>(ref this.getCompanyNameCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -232,25 +232,25 @@ namespace IGOConnector.GOServiceSpace {
             // This uses the same add pattern. The order of the steps matters: snapshot, build,
             // then exchange, retrying until the snapshot is still current.
             add {
-                GetEligibleModulesCompletedEventHandler current = this.av;
+                GetEligibleModulesCompletedEventHandler current = this.getEligibleModulesCompleted;
                 GetEligibleModulesCompletedEventHandler expected;
                 do {
                     expected = current;
                     // This appends the handler to a copy. Earlier handlers keep their positions.
                     GetEligibleModulesCompletedEventHandler updated = ((GetEligibleModulesCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetEligibleModulesCompletedEventHandler>(ref this.av, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetEligibleModulesCompletedEventHandler>(ref this.getEligibleModulesCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // The remove mirrors the add and needs the same retry for the same reason.
             remove {
-                GetEligibleModulesCompletedEventHandler current = this.av;
+                GetEligibleModulesCompletedEventHandler current = this.getEligibleModulesCompleted;
                 GetEligibleModulesCompletedEventHandler expected;
                 do {
                     expected = current;
                     // Example: removing B from [A, B] gives a list holding only A.
                     GetEligibleModulesCompletedEventHandler updated = ((GetEligibleModulesCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetEligibleModulesCompletedEventHandler>(ref this.av, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetEligibleModulesCompletedEventHandler>(ref this.getEligibleModulesCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -261,26 +261,26 @@ namespace IGOConnector.GOServiceSpace {
             // This is the same thread-safe subscription. No handler is invoked here, and the
             // accessor only maintains the list.
             add {
-                HelloWorldCompletedEventHandler current = this.aw;
+                HelloWorldCompletedEventHandler current = this.helloWorldCompleted;
                 HelloWorldCompletedEventHandler expected;
                 do {
                     expected = current;
                     // This is a new combined list. Adding null returns the snapshot unchanged.
                     HelloWorldCompletedEventHandler updated = ((HelloWorldCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<HelloWorldCompletedEventHandler>(ref this.aw, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<HelloWorldCompletedEventHandler>(ref this.helloWorldCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This is a thread-safe unsubscription with the same loop.
             remove {
-                HelloWorldCompletedEventHandler current = this.aw;
+                HelloWorldCompletedEventHandler current = this.helloWorldCompleted;
                 HelloWorldCompletedEventHandler expected;
                 do {
                     expected = current;
                     // If the handler is absent, the list comes back unchanged and the loop exits
                     // after one pass.
                     HelloWorldCompletedEventHandler updated = ((HelloWorldCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<HelloWorldCompletedEventHandler>(ref this.aw, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<HelloWorldCompletedEventHandler>(ref this.helloWorldCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -291,25 +291,25 @@ namespace IGOConnector.GOServiceSpace {
             // This is the same add loop. Combining before the exchange keeps the field's value
             // always complete.
             add {
-                GetSyncColumnInfosCompletedEventHandler current = this.ax;
+                GetSyncColumnInfosCompletedEventHandler current = this.getSyncColumnInfosCompleted;
                 GetSyncColumnInfosCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetSyncColumnInfosCompletedEventHandler updated = ((GetSyncColumnInfosCompletedEventHandler)(System.Delegate.Combine(expected, value)));
                     // Only a reference match against the snapshot lets the new list be stored.
-                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfosCompletedEventHandler>(ref this.ax, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfosCompletedEventHandler>(ref this.getSyncColumnInfosCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This removal is safe against concurrent changes for the same reason as the add.
             remove {
-                GetSyncColumnInfosCompletedEventHandler current = this.ax;
+                GetSyncColumnInfosCompletedEventHandler current = this.getSyncColumnInfosCompleted;
                 GetSyncColumnInfosCompletedEventHandler expected;
                 do {
                     expected = current;
                     // This removes one occurrence, the last one added.
                     GetSyncColumnInfosCompletedEventHandler updated = ((GetSyncColumnInfosCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfosCompletedEventHandler>(ref this.ax, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfosCompletedEventHandler>(ref this.getSyncColumnInfosCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -320,25 +320,25 @@ namespace IGOConnector.GOServiceSpace {
             // This event has a separate stored list from the one before it, so the two never
             // interfere.
             add {
-                GetSyncColumnInfos2CompletedEventHandler current = this.ay;
+                GetSyncColumnInfos2CompletedEventHandler current = this.getSyncColumnInfos2Completed;
                 GetSyncColumnInfos2CompletedEventHandler expected;
                 do {
                     expected = current;
                     // This builds the combined list. A null snapshot yields the handler alone.
                     GetSyncColumnInfos2CompletedEventHandler updated = ((GetSyncColumnInfos2CompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfos2CompletedEventHandler>(ref this.ay, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfos2CompletedEventHandler>(ref this.getSyncColumnInfos2Completed, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same remove pattern.
             remove {
-                GetSyncColumnInfos2CompletedEventHandler current = this.ay;
+                GetSyncColumnInfos2CompletedEventHandler current = this.getSyncColumnInfos2Completed;
                 GetSyncColumnInfos2CompletedEventHandler expected;
                 do {
                     expected = current;
                     // Removing the only handler leaves null.
                     GetSyncColumnInfos2CompletedEventHandler updated = ((GetSyncColumnInfos2CompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfos2CompletedEventHandler>(ref this.ay, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfos2CompletedEventHandler>(ref this.getSyncColumnInfos2Completed, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -348,25 +348,25 @@ namespace IGOConnector.GOServiceSpace {
         public event GetSyncColumnInfos3CompletedEventHandler GetSyncColumnInfos3Completed {
             // This uses the same compare-and-swap add.
             add {
-                GetSyncColumnInfos3CompletedEventHandler current = this.az;
+                GetSyncColumnInfos3CompletedEventHandler current = this.getSyncColumnInfos3Completed;
                 GetSyncColumnInfos3CompletedEventHandler expected;
                 do {
                     expected = current;
                     // The result is a new instance every time the list actually changes.
                     GetSyncColumnInfos3CompletedEventHandler updated = ((GetSyncColumnInfos3CompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfos3CompletedEventHandler>(ref this.az, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfos3CompletedEventHandler>(ref this.getSyncColumnInfos3Completed, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same compare-and-swap remove.
             remove {
-                GetSyncColumnInfos3CompletedEventHandler current = this.az;
+                GetSyncColumnInfos3CompletedEventHandler current = this.getSyncColumnInfos3Completed;
                 GetSyncColumnInfos3CompletedEventHandler expected;
                 do {
                     expected = current;
                     // Removing null or an absent handler changes nothing.
                     GetSyncColumnInfos3CompletedEventHandler updated = ((GetSyncColumnInfos3CompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfos3CompletedEventHandler>(ref this.az, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfos3CompletedEventHandler>(ref this.getSyncColumnInfos3Completed, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -376,25 +376,25 @@ namespace IGOConnector.GOServiceSpace {
         public event GetSyncColumnInfosWithKeysCompletedEventHandler GetSyncColumnInfosWithKeysCompleted {
             // This uses the same lock-free subscription.
             add {
-                GetSyncColumnInfosWithKeysCompletedEventHandler current = this.ba;
+                GetSyncColumnInfosWithKeysCompletedEventHandler current = this.getSyncColumnInfosWithKeysCompleted;
                 GetSyncColumnInfosWithKeysCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetSyncColumnInfosWithKeysCompletedEventHandler updated = ((GetSyncColumnInfosWithKeysCompletedEventHandler)(System.Delegate.Combine(expected, value)));
                     // A lost race returns the newer list, which the next pass builds on.
-                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfosWithKeysCompletedEventHandler>(ref this.ba, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfosWithKeysCompletedEventHandler>(ref this.getSyncColumnInfosWithKeysCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same lock-free unsubscription.
             remove {
-                GetSyncColumnInfosWithKeysCompletedEventHandler current = this.ba;
+                GetSyncColumnInfosWithKeysCompletedEventHandler current = this.getSyncColumnInfosWithKeysCompleted;
                 GetSyncColumnInfosWithKeysCompletedEventHandler expected;
                 do {
                     expected = current;
                     // Example: removing A from [A, A] leaves [A].
                     GetSyncColumnInfosWithKeysCompletedEventHandler updated = ((GetSyncColumnInfosWithKeysCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfosWithKeysCompletedEventHandler>(ref this.ba, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSyncColumnInfosWithKeysCompletedEventHandler>(ref this.getSyncColumnInfosWithKeysCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -404,25 +404,25 @@ namespace IGOConnector.GOServiceSpace {
         public event GetSyncValidationErrorsCompletedEventHandler GetSyncValidationErrorsCompleted {
             // This is the same pattern, with one stored list for this event alone.
             add {
-                GetSyncValidationErrorsCompletedEventHandler current = this.bb;
+                GetSyncValidationErrorsCompletedEventHandler current = this.getSyncValidationErrorsCompleted;
                 GetSyncValidationErrorsCompletedEventHandler expected;
                 do {
                     expected = current;
                     // Appending keeps the order in which handlers were added.
                     GetSyncValidationErrorsCompletedEventHandler updated = ((GetSyncValidationErrorsCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSyncValidationErrorsCompletedEventHandler>(ref this.bb, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSyncValidationErrorsCompletedEventHandler>(ref this.getSyncValidationErrorsCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // Removal mirrors the add.
             remove {
-                GetSyncValidationErrorsCompletedEventHandler current = this.bb;
+                GetSyncValidationErrorsCompletedEventHandler current = this.getSyncValidationErrorsCompleted;
                 GetSyncValidationErrorsCompletedEventHandler expected;
                 do {
                     expected = current;
                     // This removes the last matching entry, if there is one.
                     GetSyncValidationErrorsCompletedEventHandler updated = ((GetSyncValidationErrorsCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSyncValidationErrorsCompletedEventHandler>(ref this.bb, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSyncValidationErrorsCompletedEventHandler>(ref this.getSyncValidationErrorsCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -432,25 +432,25 @@ namespace IGOConnector.GOServiceSpace {
         public event GetSyncStatsCompletedEventHandler GetSyncStatsCompleted {
             // This uses the same add loop.
             add {
-                GetSyncStatsCompletedEventHandler current = this.bc;
+                GetSyncStatsCompletedEventHandler current = this.getSyncStatsCompleted;
                 GetSyncStatsCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetSyncStatsCompletedEventHandler updated = ((GetSyncStatsCompletedEventHandler)(System.Delegate.Combine(expected, value)));
                     // The exchange publishes the new list in a single step.
-                    current = System.Threading.Interlocked.CompareExchange<GetSyncStatsCompletedEventHandler>(ref this.bc, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSyncStatsCompletedEventHandler>(ref this.getSyncStatsCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same remove loop.
             remove {
-                GetSyncStatsCompletedEventHandler current = this.bc;
+                GetSyncStatsCompletedEventHandler current = this.getSyncStatsCompleted;
                 GetSyncStatsCompletedEventHandler expected;
                 do {
                     expected = current;
                     // An empty or null list stays null.
                     GetSyncStatsCompletedEventHandler updated = ((GetSyncStatsCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSyncStatsCompletedEventHandler>(ref this.bc, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSyncStatsCompletedEventHandler>(ref this.getSyncStatsCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -460,25 +460,25 @@ namespace IGOConnector.GOServiceSpace {
         public event UploadSyncDataFileCompletedEventHandler UploadSyncDataFileCompleted {
             // This uses the same thread-safe add.
             add {
-                UploadSyncDataFileCompletedEventHandler current = this.bd;
+                UploadSyncDataFileCompletedEventHandler current = this.uploadSyncDataFileCompleted;
                 UploadSyncDataFileCompletedEventHandler expected;
                 do {
                     expected = current;
                     // A null handler leaves the list unchanged.
                     UploadSyncDataFileCompletedEventHandler updated = ((UploadSyncDataFileCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<UploadSyncDataFileCompletedEventHandler>(ref this.bd, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<UploadSyncDataFileCompletedEventHandler>(ref this.uploadSyncDataFileCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same thread-safe remove.
             remove {
-                UploadSyncDataFileCompletedEventHandler current = this.bd;
+                UploadSyncDataFileCompletedEventHandler current = this.uploadSyncDataFileCompleted;
                 UploadSyncDataFileCompletedEventHandler expected;
                 do {
                     expected = current;
                     // Removing an absent handler is a no-op.
                     UploadSyncDataFileCompletedEventHandler updated = ((UploadSyncDataFileCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<UploadSyncDataFileCompletedEventHandler>(ref this.bd, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<UploadSyncDataFileCompletedEventHandler>(ref this.uploadSyncDataFileCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -488,25 +488,25 @@ namespace IGOConnector.GOServiceSpace {
         public event UploadDataTableCompletedEventHandler UploadDataTableCompleted {
             // This uses the same pattern for this event's list.
             add {
-                UploadDataTableCompletedEventHandler current = this.be;
+                UploadDataTableCompletedEventHandler current = this.uploadDataTableCompleted;
                 UploadDataTableCompletedEventHandler expected;
                 do {
                     expected = current;
                     // This builds a new list, and the old one stays valid for anyone holding it.
                     UploadDataTableCompletedEventHandler updated = ((UploadDataTableCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<UploadDataTableCompletedEventHandler>(ref this.be, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<UploadDataTableCompletedEventHandler>(ref this.uploadDataTableCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same removal loop.
             remove {
-                UploadDataTableCompletedEventHandler current = this.be;
+                UploadDataTableCompletedEventHandler current = this.uploadDataTableCompleted;
                 UploadDataTableCompletedEventHandler expected;
                 do {
                     expected = current;
                     // Removing the only handler leaves null.
                     UploadDataTableCompletedEventHandler updated = ((UploadDataTableCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<UploadDataTableCompletedEventHandler>(ref this.be, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<UploadDataTableCompletedEventHandler>(ref this.uploadDataTableCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -516,25 +516,25 @@ namespace IGOConnector.GOServiceSpace {
         public event GetTotalRowsForDownloadCompletedEventHandler GetTotalRowsForDownloadCompleted {
             // This uses the same compare-and-swap add.
             add {
-                GetTotalRowsForDownloadCompletedEventHandler current = this.bf;
+                GetTotalRowsForDownloadCompletedEventHandler current = this.getTotalRowsForDownloadCompleted;
                 GetTotalRowsForDownloadCompletedEventHandler expected;
                 do {
                     expected = current;
                     GetTotalRowsForDownloadCompletedEventHandler updated = ((GetTotalRowsForDownloadCompletedEventHandler)(System.Delegate.Combine(expected, value)));
                     // The loop retries while another thread keeps changing the list.
-                    current = System.Threading.Interlocked.CompareExchange<GetTotalRowsForDownloadCompletedEventHandler>(ref this.bf, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetTotalRowsForDownloadCompletedEventHandler>(ref this.getTotalRowsForDownloadCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same compare-and-swap remove.
             remove {
-                GetTotalRowsForDownloadCompletedEventHandler current = this.bf;
+                GetTotalRowsForDownloadCompletedEventHandler current = this.getTotalRowsForDownloadCompleted;
                 GetTotalRowsForDownloadCompletedEventHandler expected;
                 do {
                     expected = current;
                     // This removes one occurrence only.
                     GetTotalRowsForDownloadCompletedEventHandler updated = ((GetTotalRowsForDownloadCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetTotalRowsForDownloadCompletedEventHandler>(ref this.bf, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetTotalRowsForDownloadCompletedEventHandler>(ref this.getTotalRowsForDownloadCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -544,25 +544,25 @@ namespace IGOConnector.GOServiceSpace {
         public event SetFutaCodeCompletedEventHandler SetFutaCodeCompleted {
             // This uses the same lock-free subscription.
             add {
-                SetFutaCodeCompletedEventHandler current = this.bg;
+                SetFutaCodeCompletedEventHandler current = this.setFutaCodeCompleted;
                 SetFutaCodeCompletedEventHandler expected;
                 do {
                     expected = current;
                     // A duplicate handler is appended again, not merged.
                     SetFutaCodeCompletedEventHandler updated = ((SetFutaCodeCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<SetFutaCodeCompletedEventHandler>(ref this.bg, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<SetFutaCodeCompletedEventHandler>(ref this.setFutaCodeCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same lock-free unsubscription.
             remove {
-                SetFutaCodeCompletedEventHandler current = this.bg;
+                SetFutaCodeCompletedEventHandler current = this.setFutaCodeCompleted;
                 SetFutaCodeCompletedEventHandler expected;
                 do {
                     expected = current;
                     // Example: removing C from [A, B] returns [A, B] unchanged.
                     SetFutaCodeCompletedEventHandler updated = ((SetFutaCodeCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<SetFutaCodeCompletedEventHandler>(ref this.bg, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<SetFutaCodeCompletedEventHandler>(ref this.setFutaCodeCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -572,25 +572,25 @@ namespace IGOConnector.GOServiceSpace {
         public event DownloadDataTableCompletedEventHandler DownloadDataTableCompleted {
             // This uses the same add pattern.
             add {
-                DownloadDataTableCompletedEventHandler current = this.bh;
+                DownloadDataTableCompletedEventHandler current = this.downloadDataTableCompleted;
                 DownloadDataTableCompletedEventHandler expected;
                 do {
                     expected = current;
                     // A null snapshot gives the handler alone.
                     DownloadDataTableCompletedEventHandler updated = ((DownloadDataTableCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<DownloadDataTableCompletedEventHandler>(ref this.bh, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<DownloadDataTableCompletedEventHandler>(ref this.downloadDataTableCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same remove pattern.
             remove {
-                DownloadDataTableCompletedEventHandler current = this.bh;
+                DownloadDataTableCompletedEventHandler current = this.downloadDataTableCompleted;
                 DownloadDataTableCompletedEventHandler expected;
                 do {
                     expected = current;
                     // This takes out the last occurrence of the handler.
                     DownloadDataTableCompletedEventHandler updated = ((DownloadDataTableCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<DownloadDataTableCompletedEventHandler>(ref this.bh, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<DownloadDataTableCompletedEventHandler>(ref this.downloadDataTableCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -600,25 +600,25 @@ namespace IGOConnector.GOServiceSpace {
         public event GetSQLTORunCompletedEventHandler GetSQLTORunCompleted {
             // This uses the same thread-safe add.
             add {
-                GetSQLTORunCompletedEventHandler current = this.bi;
+                GetSQLTORunCompletedEventHandler current = this.getSQLTORunCompleted;
                 GetSQLTORunCompletedEventHandler expected;
                 do {
                     expected = current;
                     // This builds a new combined list.
                     GetSQLTORunCompletedEventHandler updated = ((GetSQLTORunCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSQLTORunCompletedEventHandler>(ref this.bi, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSQLTORunCompletedEventHandler>(ref this.getSQLTORunCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same thread-safe remove.
             remove {
-                GetSQLTORunCompletedEventHandler current = this.bi;
+                GetSQLTORunCompletedEventHandler current = this.getSQLTORunCompleted;
                 GetSQLTORunCompletedEventHandler expected;
                 do {
                     expected = current;
                     // An absent handler or null changes nothing.
                     GetSQLTORunCompletedEventHandler updated = ((GetSQLTORunCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSQLTORunCompletedEventHandler>(ref this.bi, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSQLTORunCompletedEventHandler>(ref this.getSQLTORunCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -628,25 +628,25 @@ namespace IGOConnector.GOServiceSpace {
         public event UpdateSQLToRunCompletedEventHandler UpdateSQLToRunCompleted {
             // This uses the same compare-and-swap subscription.
             add {
-                UpdateSQLToRunCompletedEventHandler current = this.bj;
+                UpdateSQLToRunCompletedEventHandler current = this.updateSQLToRunCompleted;
                 UpdateSQLToRunCompletedEventHandler expected;
                 do {
                     expected = current;
                     UpdateSQLToRunCompletedEventHandler updated = ((UpdateSQLToRunCompletedEventHandler)(System.Delegate.Combine(expected, value)));
                     // The write succeeds only against an unchanged snapshot.
-                    current = System.Threading.Interlocked.CompareExchange<UpdateSQLToRunCompletedEventHandler>(ref this.bj, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateSQLToRunCompletedEventHandler>(ref this.updateSQLToRunCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same compare-and-swap unsubscription.
             remove {
-                UpdateSQLToRunCompletedEventHandler current = this.bj;
+                UpdateSQLToRunCompletedEventHandler current = this.updateSQLToRunCompleted;
                 UpdateSQLToRunCompletedEventHandler expected;
                 do {
                     expected = current;
                     // Removing the only handler gives null.
                     UpdateSQLToRunCompletedEventHandler updated = ((UpdateSQLToRunCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<UpdateSQLToRunCompletedEventHandler>(ref this.bj, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateSQLToRunCompletedEventHandler>(ref this.updateSQLToRunCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -656,25 +656,25 @@ namespace IGOConnector.GOServiceSpace {
         public event GetSpecialTaxCodesCompletedEventHandler GetSpecialTaxCodesCompleted {
             // This uses the same lock-free add.
             add {
-                GetSpecialTaxCodesCompletedEventHandler current = this.bk;
+                GetSpecialTaxCodesCompletedEventHandler current = this.getSpecialTaxCodesCompleted;
                 GetSpecialTaxCodesCompletedEventHandler expected;
                 do {
                     expected = current;
                     // Handlers run in the order they were added.
                     GetSpecialTaxCodesCompletedEventHandler updated = ((GetSpecialTaxCodesCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSpecialTaxCodesCompletedEventHandler>(ref this.bk, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSpecialTaxCodesCompletedEventHandler>(ref this.getSpecialTaxCodesCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same lock-free remove.
             remove {
-                GetSpecialTaxCodesCompletedEventHandler current = this.bk;
+                GetSpecialTaxCodesCompletedEventHandler current = this.getSpecialTaxCodesCompleted;
                 GetSpecialTaxCodesCompletedEventHandler expected;
                 do {
                     expected = current;
                     // This removes one occurrence, the last one added.
                     GetSpecialTaxCodesCompletedEventHandler updated = ((GetSpecialTaxCodesCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetSpecialTaxCodesCompletedEventHandler>(ref this.bk, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetSpecialTaxCodesCompletedEventHandler>(ref this.getSpecialTaxCodesCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -684,25 +684,25 @@ namespace IGOConnector.GOServiceSpace {
         public event GetIsInMaintainenceModeCompletedEventHandler GetIsInMaintainenceModeCompleted {
             // This uses the same pattern for this event's list.
             add {
-                GetIsInMaintainenceModeCompletedEventHandler current = this.bl;
+                GetIsInMaintainenceModeCompletedEventHandler current = this.getIsInMaintainenceModeCompleted;
                 GetIsInMaintainenceModeCompletedEventHandler expected;
                 do {
                     expected = current;
                     // A null handler leaves the list as it is.
                     GetIsInMaintainenceModeCompletedEventHandler updated = ((GetIsInMaintainenceModeCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetIsInMaintainenceModeCompletedEventHandler>(ref this.bl, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetIsInMaintainenceModeCompletedEventHandler>(ref this.getIsInMaintainenceModeCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same removal loop.
             remove {
-                GetIsInMaintainenceModeCompletedEventHandler current = this.bl;
+                GetIsInMaintainenceModeCompletedEventHandler current = this.getIsInMaintainenceModeCompleted;
                 GetIsInMaintainenceModeCompletedEventHandler expected;
                 do {
                     expected = current;
                     // Removing from null returns null.
                     GetIsInMaintainenceModeCompletedEventHandler updated = ((GetIsInMaintainenceModeCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<GetIsInMaintainenceModeCompletedEventHandler>(ref this.bl, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetIsInMaintainenceModeCompletedEventHandler>(ref this.getIsInMaintainenceModeCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -712,25 +712,25 @@ namespace IGOConnector.GOServiceSpace {
         public event UpdateYEFModulesCompletedEventHandler UpdateYEFModulesCompleted {
             // This uses the same add loop.
             add {
-                UpdateYEFModulesCompletedEventHandler current = this.bm;
+                UpdateYEFModulesCompletedEventHandler current = this.updateYEFModulesCompleted;
                 UpdateYEFModulesCompletedEventHandler expected;
                 do {
                     expected = current;
                     // This builds a new list and keeps the snapshot intact.
                     UpdateYEFModulesCompletedEventHandler updated = ((UpdateYEFModulesCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<UpdateYEFModulesCompletedEventHandler>(ref this.bm, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateYEFModulesCompletedEventHandler>(ref this.updateYEFModulesCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same remove loop.
             remove {
-                UpdateYEFModulesCompletedEventHandler current = this.bm;
+                UpdateYEFModulesCompletedEventHandler current = this.updateYEFModulesCompleted;
                 UpdateYEFModulesCompletedEventHandler expected;
                 do {
                     expected = current;
                     // An absent handler leaves the list unchanged.
                     UpdateYEFModulesCompletedEventHandler updated = ((UpdateYEFModulesCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<UpdateYEFModulesCompletedEventHandler>(ref this.bm, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateYEFModulesCompletedEventHandler>(ref this.updateYEFModulesCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -740,25 +740,25 @@ namespace IGOConnector.GOServiceSpace {
         public event UpdateWorkspaceSchemaCompletedEventHandler UpdateWorkspaceSchemaCompleted {
             // This uses the same thread-safe subscription.
             add {
-                UpdateWorkspaceSchemaCompletedEventHandler current = this.bn;
+                UpdateWorkspaceSchemaCompletedEventHandler current = this.updateWorkspaceSchemaCompleted;
                 UpdateWorkspaceSchemaCompletedEventHandler expected;
                 do {
                     expected = current;
                     UpdateWorkspaceSchemaCompletedEventHandler updated = ((UpdateWorkspaceSchemaCompletedEventHandler)(System.Delegate.Combine(expected, value)));
                     // A lost race retries with the newer list.
-                    current = System.Threading.Interlocked.CompareExchange<UpdateWorkspaceSchemaCompletedEventHandler>(ref this.bn, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateWorkspaceSchemaCompletedEventHandler>(ref this.updateWorkspaceSchemaCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same thread-safe unsubscription.
             remove {
-                UpdateWorkspaceSchemaCompletedEventHandler current = this.bn;
+                UpdateWorkspaceSchemaCompletedEventHandler current = this.updateWorkspaceSchemaCompleted;
                 UpdateWorkspaceSchemaCompletedEventHandler expected;
                 do {
                     expected = current;
                     // This removes the last matching entry.
                     UpdateWorkspaceSchemaCompletedEventHandler updated = ((UpdateWorkspaceSchemaCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<UpdateWorkspaceSchemaCompletedEventHandler>(ref this.bn, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateWorkspaceSchemaCompletedEventHandler>(ref this.updateWorkspaceSchemaCompleted, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
@@ -768,55 +768,55 @@ namespace IGOConnector.GOServiceSpace {
         public event UpdateWorkspaceSchema2CompletedEventHandler UpdateWorkspaceSchema2Completed {
             // This uses the same compare-and-swap add.
             add {
-                UpdateWorkspaceSchema2CompletedEventHandler current = this.bo;
+                UpdateWorkspaceSchema2CompletedEventHandler current = this.updateWorkspaceSchema2Completed;
                 UpdateWorkspaceSchema2CompletedEventHandler expected;
                 do {
                     expected = current;
                     // Duplicates are kept as separate entries.
                     UpdateWorkspaceSchema2CompletedEventHandler updated = ((UpdateWorkspaceSchema2CompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<UpdateWorkspaceSchema2CompletedEventHandler>(ref this.bo, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateWorkspaceSchema2CompletedEventHandler>(ref this.updateWorkspaceSchema2Completed, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
             // This uses the same compare-and-swap remove.
             remove {
-                UpdateWorkspaceSchema2CompletedEventHandler current = this.bo;
+                UpdateWorkspaceSchema2CompletedEventHandler current = this.updateWorkspaceSchema2Completed;
                 UpdateWorkspaceSchema2CompletedEventHandler expected;
                 do {
                     expected = current;
                     // Removing the last handler leaves null, so the event has no subscribers.
                     UpdateWorkspaceSchema2CompletedEventHandler updated = ((UpdateWorkspaceSchema2CompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange<UpdateWorkspaceSchema2CompletedEventHandler>(ref this.bo, updated, expected);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateWorkspaceSchema2CompletedEventHandler>(ref this.updateWorkspaceSchema2Completed, updated, expected);
                 }
                     while ((object.ReferenceEquals(current, expected) == false));
             }
         }
 
-        private IsRegistrationExpiredCompletedEventHandler ao;
-        private MegaVoyeurCompletedEventHandler ap;
-        private SetAdditionalTenantInfo2CompletedEventHandler aq;
-        private SetAdditionalTenantInfo3CompletedEventHandler ar;
-        private SetAdditionalTenantInfoCompletedEventHandler at;
-        private GetCompanyNameCompletedEventHandler au;
-        private GetEligibleModulesCompletedEventHandler av;
-        private HelloWorldCompletedEventHandler aw;
-        private GetSyncColumnInfosCompletedEventHandler ax;
-        private GetSyncColumnInfos2CompletedEventHandler ay;
-        private GetSyncColumnInfos3CompletedEventHandler az;
-        private GetSyncColumnInfosWithKeysCompletedEventHandler ba;
-        private GetSyncValidationErrorsCompletedEventHandler bb;
-        private GetSyncStatsCompletedEventHandler bc;
-        private UploadSyncDataFileCompletedEventHandler bd;
-        private UploadDataTableCompletedEventHandler be;
-        private GetTotalRowsForDownloadCompletedEventHandler bf;
-        private SetFutaCodeCompletedEventHandler bg;
-        private DownloadDataTableCompletedEventHandler bh;
-        private GetSQLTORunCompletedEventHandler bi;
-        private UpdateSQLToRunCompletedEventHandler bj;
-        private GetSpecialTaxCodesCompletedEventHandler bk;
-        private GetIsInMaintainenceModeCompletedEventHandler bl;
-        private UpdateYEFModulesCompletedEventHandler bm;
-        private UpdateWorkspaceSchemaCompletedEventHandler bn;
-        private UpdateWorkspaceSchema2CompletedEventHandler bo;
+        private IsRegistrationExpiredCompletedEventHandler isRegistrationExpiredCompleted;
+        private MegaVoyeurCompletedEventHandler megaVoyeurCompleted;
+        private SetAdditionalTenantInfo2CompletedEventHandler setAdditionalTenantInfo2Completed;
+        private SetAdditionalTenantInfo3CompletedEventHandler setAdditionalTenantInfo3Completed;
+        private SetAdditionalTenantInfoCompletedEventHandler setAdditionalTenantInfoCompleted;
+        private GetCompanyNameCompletedEventHandler getCompanyNameCompleted;
+        private GetEligibleModulesCompletedEventHandler getEligibleModulesCompleted;
+        private HelloWorldCompletedEventHandler helloWorldCompleted;
+        private GetSyncColumnInfosCompletedEventHandler getSyncColumnInfosCompleted;
+        private GetSyncColumnInfos2CompletedEventHandler getSyncColumnInfos2Completed;
+        private GetSyncColumnInfos3CompletedEventHandler getSyncColumnInfos3Completed;
+        private GetSyncColumnInfosWithKeysCompletedEventHandler getSyncColumnInfosWithKeysCompleted;
+        private GetSyncValidationErrorsCompletedEventHandler getSyncValidationErrorsCompleted;
+        private GetSyncStatsCompletedEventHandler getSyncStatsCompleted;
+        private UploadSyncDataFileCompletedEventHandler uploadSyncDataFileCompleted;
+        private UploadDataTableCompletedEventHandler uploadDataTableCompleted;
+        private GetTotalRowsForDownloadCompletedEventHandler getTotalRowsForDownloadCompleted;
+        private SetFutaCodeCompletedEventHandler setFutaCodeCompleted;
+        private DownloadDataTableCompletedEventHandler downloadDataTableCompleted;
+        private GetSQLTORunCompletedEventHandler getSQLTORunCompleted;
+        private UpdateSQLToRunCompletedEventHandler updateSQLToRunCompleted;
+        private GetSpecialTaxCodesCompletedEventHandler getSpecialTaxCodesCompleted;
+        private GetIsInMaintainenceModeCompletedEventHandler getIsInMaintainenceModeCompleted;
+        private UpdateYEFModulesCompletedEventHandler updateYEFModulesCompleted;
+        private UpdateWorkspaceSchemaCompletedEventHandler updateWorkspaceSchemaCompleted;
+        private UpdateWorkspaceSchema2CompletedEventHandler updateWorkspaceSchema2Completed;
     }
 }
