@@ -282,12 +282,12 @@ namespace IGOConnector
                                 compressedTable.Columns.Add("CompressedData", typeof(byte[]));
 
                                 DataRow row = compressedTable.NewRow();
-                                byte[] outCoolValue = memOut.ToArray();
-                                row["CompressedData"] = outCoolValue;
+                                byte[] compressedBytes = memOut.ToArray();
+                                row["CompressedData"] = compressedBytes;
 
                                 compressedTable.Rows.Add(row);
 
-                                compressedByteSize = outCoolValue.Length;
+                                compressedByteSize = compressedBytes.Length;
 
                                 return compressedTable;
                             }
@@ -328,7 +328,7 @@ namespace IGOConnector
             for (int x = 0; x < data.Rows.Count; x++)
             {
                 //add a row to the new table
-                tempTable.Rows.Add(tempTable.NewRow().ItemArray = data.Rows[x].ItemArray);
+                tempTable.Rows.Add(data.Rows[x].ItemArray);
                 i++;
                 //see if we have reached our break point yet
                 if (i % rowsPer == 0)
